@@ -1,0 +1,13 @@
+namespace CS.Rescue
+{
+	public class CSRescueServiceState
+	{
+	}
+}
+
+namespace CS.Rescue.Proxy
+{
+	public class CSRescueServiceState
+	{
+	}
+}
